@@ -497,5 +497,61 @@ namespace ImgeditLibCtl {
         [System.Runtime.InteropServices.DispId(415)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string ListFilesInCache();
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ClickEventHandler Click;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ErrorEventHandler Error;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_CloseEventHandler Close;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MarkEndEventHandler MarkEnd;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ToolSelectedEventHandler ToolSelected;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_SelectionRectDrawnEventHandler SelectionRectDrawn;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ToolTipEventHandler ToolTip;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ToolPaletteHiddenEventHandler ToolPaletteHidden;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ScrollEventHandler Scroll;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MarkSelectEventHandler MarkSelect;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_PasteCompletedEventHandler PasteCompleted;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_LoadEventHandler Load;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_MarkMoveEventHandler MarkMove;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_PagePropertiesCloseEventHandler PagePropertiesClose;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_CheckContinuePrintingEventHandler CheckContinuePrinting;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_HyperlinkGoToPageEventHandler HyperlinkGoToPage;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ErrorSavingUndoInformationEventHandler ErrorSavingUndoInformation;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_HyperlinkGoToDocEventHandler HyperlinkGoToDoc;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_EditingTextAnnotationEventHandler EditingTextAnnotation;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_PasteClipEventHandler PasteClip;
+        
+        public virtual extern event ImgeditLibCtl._DImgEditEvents_ReadyStateChangeEventHandler ReadyStateChange;
     }
 }
