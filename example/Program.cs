@@ -1,5 +1,6 @@
-// Receives the image edit control's events through _DImgEditEvents_Event. There is no COM here,
-// so the control's side is the stand-in from stubs/; on Windows the object is new ImgEdit().
+// Receives the image edit control's and the annotation tool button's events. There is no COM
+// here, so the controls' side is the stand-in from stubs/; on Windows the image edit control
+// object is new ImgEdit().
 using System;
 using ImgeditLibCtl;
 using ImgeditLibCtl.Stubs;
@@ -24,3 +25,9 @@ events.Load -= onLoad;
 Console.WriteLine("Load handler removed; raising Load again:");
 control.Raise(sink => sink.Load(75.0));
 Console.WriteLine($"Nothing heard; {control.AdvisedCount} sink still advised (KeyDown's)");
+
+// The annotation tool button's events, through _DImgAnnToolEvents_Event.
+var toolButton = new ControlStandIn<_DImgAnnToolEvents>();
+_DImgAnnToolEvents_Event toolButtonEvents = toolButton.Events<_DImgAnnToolEvents_Event>();
+toolButtonEvents.Click += () => Console.WriteLine("Annotation tool button: Click");
+toolButton.Raise(sink => sink.Click());

@@ -18,7 +18,10 @@ public class EventWiringTests
     [Fact]
     public void EachImgEditEventReachesOnlyItsOwnHandler() => AssertEachEventReachesOnlyItsOwnHandler<_DImgEditEvents_Event, _DImgEditEvents>(28);
 
-    internal static void AssertEachEventReachesOnlyItsOwnHandler<TEvents, TSource>(int eventCount)
+    [Fact]
+    public void EachImgAnnToolEventReachesOnlyItsOwnHandler() => AssertEachEventReachesOnlyItsOwnHandler<_DImgAnnToolEvents_Event, _DImgAnnToolEvents>(9);
+
+    private static void AssertEachEventReachesOnlyItsOwnHandler<TEvents, TSource>(int eventCount)
         where TEvents : class
         where TSource : class
     {
