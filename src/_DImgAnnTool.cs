@@ -9,7 +9,7 @@ using System.Runtime.Versioning;
 using ComTypes = System.Runtime.InteropServices.ComTypes;
 
 [ComImport()]
-[TypeLibType((short)4112)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 [Guid("6D940286-9F11-11CE-83FD-02608C3EC08A")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public partial interface _DImgAnnTool

@@ -12,7 +12,7 @@ using ComTypes = System.Runtime.InteropServices.ComTypes;
 /// Represents the public events exposed by the <see cref="_DImgAnnTool"/> COM interface.
 /// </summary>
 [ComImport()]
-[TypeLibType((short)4096)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [Guid("6D940287-9F11-11CE-83FD-02608C3EC08A")]
 public partial interface _DImgAnnToolEvents

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// interface and hands each one, by-reference arguments included, to the delegate in its
 /// m_*Delegate field; an event whose field is null is dropped.
 /// </summary>
-[TypeLibType((short)512)]
+[TypeLibType(TypeLibTypeFlags.FRestricted)]
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class _DImgAnnToolEvents_SinkHelper : _DImgAnnToolEvents
 {

@@ -10,7 +10,7 @@ namespace ImgeditLibCtl
     /// forwards its arguments unchanged to the matching m_*Delegate field and does nothing when
     /// that field is null, so an unsubscribed event is silently dropped.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(512)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _DImgEditEvents_SinkHelper : _DImgEditEvents
     {
