@@ -155,15 +155,15 @@ namespace ImgeditLibCtl
         }
         
         /// <summary>
-        /// Description and Cancel are passed by ref, so a handler can rewrite the message text or
-        /// set Cancel and the control sees those values after the call. With no handler both come
-        /// back exactly as they arrived.
+        /// Description and CancelDisplay are passed by ref, so a handler can rewrite the message text
+        /// or set CancelDisplay and the control sees those values after the call. With no handler
+        /// both come back exactly as they arrived.
         /// </summary>
-        public void Error(short SCode, ref string Description, int Scope, string HelpFile, string HelpTopic, int Resp, ref bool Cancel)
+        public void Error(short Number, ref string Description, int Scode, string Source, string HelpFile, int HelpContext, ref bool CancelDisplay)
         {
             if ((this.m_ErrorDelegate != null))
             {
-                this.m_ErrorDelegate(SCode, ref Description, Scope, HelpFile, HelpTopic, Resp, ref Cancel);
+                this.m_ErrorDelegate(Number, ref Description, Scode, Source, HelpFile, HelpContext, ref CancelDisplay);
             }
         }
         
@@ -175,43 +175,43 @@ namespace ImgeditLibCtl
             }
         }
         
-        public void MarkEnd(int left, int top, int width, int height, short shift, string bstrMark)
+        public void MarkEnd(int Left, int Top, int Width, int Height, short MarkType, string GroupName)
         {
             if ((this.m_MarkEndDelegate != null))
             {
-                this.m_MarkEndDelegate(left, top, width, height, shift, bstrMark);
+                this.m_MarkEndDelegate(Left, Top, Width, Height, MarkType, GroupName);
             }
         }
         
-        public void ToolSelected(short shape)
+        public void ToolSelected(short ToolId)
         {
             if ((this.m_ToolSelectedDelegate != null))
             {
-                this.m_ToolSelectedDelegate(shape);
+                this.m_ToolSelectedDelegate(ToolId);
             }
         }
         
-        public void SelectionRectDrawn(int left, int top, int width, int height)
+        public void SelectionRectDrawn(int Left, int Top, int Width, int Height)
         {
             if ((this.m_SelectionRectDrawnDelegate != null))
             {
-                this.m_SelectionRectDrawnDelegate(left, top, width, height);
+                this.m_SelectionRectDrawnDelegate(Left, Top, Width, Height);
             }
         }
         
-        public void ToolTip(short textId)
+        public void ToolTip(short Index)
         {
             if ((this.m_ToolTipDelegate != null))
             {
-                this.m_ToolTipDelegate(textId);
+                this.m_ToolTipDelegate(Index);
             }
         }
         
-        public void ToolPaletteHidden(int X, int Y)
+        public void ToolPaletteHidden(int Left, int Top)
         {
             if ((this.m_ToolPaletteHiddenDelegate != null))
             {
-                this.m_ToolPaletteHiddenDelegate(X, Y);
+                this.m_ToolPaletteHiddenDelegate(Left, Top);
             }
         }
         
@@ -224,14 +224,14 @@ namespace ImgeditLibCtl
         }
         
         /// <summary>
-        /// All eight arguments, including bNew and type as raw shorts, go to the handler untouched;
-        /// no range checks are made here.
+        /// All eight arguments, including Button and MarkType as raw shorts, go to the handler
+        /// untouched; no range checks are made here.
         /// </summary>
-        public void MarkSelect(short bNew, short shape, int left, int top, int width, int height, short type, string bstrParam)
+        public void MarkSelect(short Button, short Shift, int Left, int Top, int Width, int Height, short MarkType, string GroupName)
         {
             if ((this.m_MarkSelectDelegate != null))
             {
-                this.m_MarkSelectDelegate(bNew, shape, left, top, width, height, type, bstrParam);
+                this.m_MarkSelectDelegate(Button, Shift, Left, Top, Width, Height, MarkType, GroupName);
             }
         }
         
@@ -244,22 +244,22 @@ namespace ImgeditLibCtl
         }
         
         /// <summary>
-        /// percentage is forwarded as the control reports it; this method neither clamps nor checks
-        /// its range.
+        /// Zoom is forwarded as the control reports it; this method neither clamps nor checks its
+        /// range.
         /// </summary>
-        public void Load(double percentage)
+        public void Load(double Zoom)
         {
             if ((this.m_LoadDelegate != null))
             {
-                this.m_LoadDelegate(percentage);
+                this.m_LoadDelegate(Zoom);
             }
         }
         
-        public void MarkMove(short shape, string bstrMark)
+        public void MarkMove(short MarkType, string GroupName)
         {
             if ((this.m_MarkMoveDelegate != null))
             {
-                this.m_MarkMoveDelegate(shape, bstrMark);
+                this.m_MarkMoveDelegate(MarkType, GroupName);
             }
         }
         
@@ -272,70 +272,70 @@ namespace ImgeditLibCtl
         }
         
         /// <summary>
-        /// result is passed by value, so a handler cannot hand a decision back to the control
+        /// Status is passed by value, so a handler cannot hand a decision back to the control
         /// through it.
         /// </summary>
-        public void CheckContinuePrinting(int totalPages, int currentPage, short result)
+        public void CheckContinuePrinting(int PagesPrinted, int CurrentPage, short Status)
         {
             if ((this.m_CheckContinuePrintingDelegate != null))
             {
-                this.m_CheckContinuePrintingDelegate(totalPages, currentPage, result);
+                this.m_CheckContinuePrintingDelegate(PagesPrinted, CurrentPage, Status);
             }
         }
         
-        public void HyperlinkGoToPage(int pageNumber)
+        public void HyperlinkGoToPage(int Page)
         {
             if ((this.m_HyperlinkGoToPageDelegate != null))
             {
-                this.m_HyperlinkGoToPageDelegate(pageNumber);
+                this.m_HyperlinkGoToPageDelegate(Page);
             }
         }
         
-        public void ErrorSavingUndoInformation(int result)
+        public void ErrorSavingUndoInformation(int Error)
         {
             if ((this.m_ErrorSavingUndoInformationDelegate != null))
             {
-                this.m_ErrorSavingUndoInformationDelegate(result);
+                this.m_ErrorSavingUndoInformationDelegate(Error);
             }
         }
         
         /// <summary>
-        /// cancel is passed by ref so a handler can set it; with no handler it is returned
-        /// unchanged. bstrPage is an int despite its name.
+        /// Handled is passed by ref so a handler can set it; with no handler it is returned
+        /// unchanged.
         /// </summary>
-        public void HyperlinkGoToDoc(string bstrDoc, int bstrPage, ref bool cancel)
+        public void HyperlinkGoToDoc(string Link, int Page, ref bool Handled)
         {
             if ((this.m_HyperlinkGoToDocDelegate != null))
             {
-                this.m_HyperlinkGoToDocDelegate(bstrDoc, bstrPage, ref cancel);
+                this.m_HyperlinkGoToDocDelegate(Link, Page, ref Handled);
             }
         }
         
-        public void EditingTextAnnotation(bool editStarted)
+        public void EditingTextAnnotation(bool Editing)
         {
             if ((this.m_EditingTextAnnotationDelegate != null))
             {
-                this.m_EditingTextAnnotationDelegate(editStarted);
+                this.m_EditingTextAnnotationDelegate(Editing);
             }
         }
         
         /// <summary>
-        /// pasteSuccessful is passed by ref; a handler writes the outcome here, and with no handler
-        /// the value is left as the control supplied it.
+        /// Mode is passed by ref; a value the handler writes here goes back to the control, and with
+        /// no handler the value is left as the control supplied it.
         /// </summary>
-        public void PasteClip(ref int pasteSuccessful)
+        public void PasteClip(ref int Mode)
         {
             if ((this.m_PasteClipDelegate != null))
             {
-                this.m_PasteClipDelegate(ref pasteSuccessful);
+                this.m_PasteClipDelegate(ref Mode);
             }
         }
         
-        public void ReadyStateChange(int state)
+        public void ReadyStateChange(int ReadyState)
         {
             if ((this.m_ReadyStateChangeDelegate != null))
             {
-                this.m_ReadyStateChangeDelegate(state);
+                this.m_ReadyStateChangeDelegate(ReadyState);
             }
         }
         
